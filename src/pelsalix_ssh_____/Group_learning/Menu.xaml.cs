@@ -76,19 +76,19 @@ namespace Group_Learning
             if ((sender as Button).Content.ToString() == "List Reverse")
             {
                 click.flow = new int[10] { 100, 1, 0, 1, 0, 1, 0, 1, 0, 2 };
-                NavigationService.Navigate("Group.naml", click);
+                NavigationService.Navigate(new Uri("group.xaml", UriKind.Relative), click);
 
             }
             if ((sender as Button).Content.ToString() == "Fibonacci")
             {
                 click.flow = new int[10] { 100, 1, 1, 1, 1, 1, 1, 1, 0, 2 };
-                NavigationService.Navigate("Group.naml", click);
+                NavigationService.Navigate(new Uri("group.xaml", UriKind.Relative), click);
 
             }
             if ((sender as Button).Content.ToString() == "Tree Preorder")
             {
                 click.flow = new int[10] { 100, 1, 1, 1, 1, 0, 0, 1, 0, 2 };
-                NavigationService.Navigate("Group.naml", click);
+                NavigationService.Navigate(new Uri("group.xaml", UriKind.Relative), click);
             }
         }
     }

@@ -20,7 +20,7 @@ namespace Group_Learning
         public Group()
         {
             InitializeComponent();
-            NavigationService.LoadCompleted += NavigationService_LoadCompleted;
+            Application.Current.LoadCompleted += NavigationService_LoadCompleted;
         }
 
         private void NavigationService_LoadCompleted(object sender, NavigationEventArgs e)
